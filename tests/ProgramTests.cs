@@ -59,5 +59,19 @@ namespace SampleTests
         {
             Assert.Equal(Lines("25", "15", "17.6"), Run("FuncSample01"));
         }
+
+        [Fact]
+        public void FuncSample02PrintsAllSixDemonstrations()
+        {
+            string stars = "***************";
+            Assert.Equal(Lines("The average string length is 8.5.",
+                "Elimelech", "Fruma", "Havakuk", "Pirhiya", "Yerachmiel", "Yona", "Zalman", "Zelda", "Zrubavel",
+                "Yona", "Zelda", "Fruma", "Zalman", "Havakuk", "Pirhiya", "Zrubavel", "Elimelech", "Yerachmiel",
+                "Zrubavel", "Zelda", "Zalman", "Yona", "Yerachmiel", "Pirhiya", "Havakuk", "Fruma", "Elimelech",
+                "Zrubavel", "Elimelech", "Havakuk", "Yerachmiel", "Pirhiya",
+                "Count = 3", "Zelda", "Zrubavel", "Zalman", stars, "Count = 1", "Elimelech", stars,
+                "Count = 1", "Havakuk", stars, "Count = 2", "Yerachmiel", "Yona", stars,
+                "Count = 1", "Pirhiya", stars, "Count = 1", "Fruma", stars), Run("FuncSample02"));
+        }
     }
 }

@@ -6,6 +6,7 @@ namespace FuncSample02 {
     class Program {
         static void Main(string[] args)
         {
+            Method1(); Method2(); Method3(); Method4(); Method5();
             Method6();
 
         }
