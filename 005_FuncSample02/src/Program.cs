@@ -17,8 +17,8 @@ namespace FuncSample02 {
 				, "Yerachmiel", "Yona", "Zalman", "Pirhiya", "Fruma"};
 			// GroupBy keeps groups in the order each first letter first appears, so Z, E, H, Y, P,
 			// F; str[0] throws on an empty string.
-			List<IGrouping<char, string>> sorted_names = Names.GroupBy(str => str[0]).ToList();
-			sorted_names.ForEach(arr => { Console.WriteLine("Count = {0}", arr.Count()); arr.ToList().ForEach(str => Console.WriteLine(str)); Console.WriteLine("***************"); });
+			List<IGrouping<char, string>> grouped_names = Names.GroupBy(str => str[0]).ToList();
+			grouped_names.ForEach(group => { Console.WriteLine("Count = {0}", group.Count()); group.ToList().ForEach(str => Console.WriteLine(str)); Console.WriteLine("***************"); });
 		}
 		static void Method5()
 		{
